@@ -25,15 +25,14 @@ public class GameStartMenuCtrl : MonoBehaviour {
 
 	void OnMore(tk2dButton evt)
 	{
-		// The web store page opens only if the market URL call throws. A device without a store
-		// app may not throw, so it never reaches the fallback.
+		// The web page opens in the store app where there is one, else in a browser.
 		try
 		{
-			Application.OpenURL("market://search?q=pub:ExampleStudio");
+			Application.OpenURL("https://play.google.com/store/apps/developer?id=ExampleStudio");
 		}
 		catch
 		{
-			Application.OpenURL("https://play.google.com/store/apps/developer?id=ExampleStudio");
+			Application.OpenURL("market://search?q=pub:ExampleStudio");
 		}
 	}
 
