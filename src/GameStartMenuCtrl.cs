@@ -18,12 +18,12 @@ public class GameStartMenuCtrl : MonoBehaviour {
 		exitButton.ButtonPressedEvent += OnExit;
 	}
 
-	void OnExit(tk2dButton evt)
+	void OnExit(tk2dButton button)
 	{
 		Application.Quit();
 	}
 
-	void OnMore(tk2dButton evt)
+	void OnMore(tk2dButton button)
 	{
 		// The web page opens in the store app where there is one, else in a browser.
 		try
@@ -36,7 +36,7 @@ public class GameStartMenuCtrl : MonoBehaviour {
 		}
 	}
 
-	void OnHelp(tk2dButton evt)
+	void OnHelp(tk2dButton button)
 	{
 		SceneCtrl.StartChangePage("Help",SceneCtrl.down);
 		// Resets the help page on every visit. This needs an active object named "Help" with a
@@ -44,7 +44,7 @@ public class GameStartMenuCtrl : MonoBehaviour {
 		GameObject.Find("Help").GetComponent<GameHelp>().Reset();
 	}
 
-	void OnSetting(tk2dButton evt)
+	void OnSetting(tk2dButton button)
 	{
 		SceneCtrl.StartChangePage("GameSetting",SceneCtrl.right);
 	}   
@@ -54,7 +54,7 @@ public class GameStartMenuCtrl : MonoBehaviour {
 	
 	}
 
-	void OnStart(tk2dButton evt)
+	void OnStart(tk2dButton button)
 	{
 		SceneCtrl.StartChangePage("LevelSelect",SceneCtrl.up);
 	}
